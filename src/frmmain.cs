@@ -11,10 +11,10 @@ namespace PODcalc
 		{
 			try
 			{
-				// DateDiff counts calendar days between now and the parsed date; Abs makes past
+				// DateDiff counts calendar days between today and the parsed date; Abs makes past
 				// and future dates both yield a positive count. A blank or unparsable entry throws
 				// and lands in the catch below.
-				int PODdays = (int)System.Math.Abs(DateAndTime.DateDiff(DateInterval.Day, DateAndTime.Now, DateTime.Parse(TextBox1.Text), FirstDayOfWeek.Sunday, FirstWeekOfYear.Jan1));
+				int PODdays = (int)System.Math.Abs(DateAndTime.DateDiff(DateInterval.Day, DateAndTime.Today, DateTime.Parse(TextBox1.Text), FirstDayOfWeek.Sunday, FirstWeekOfYear.Jan1));
 				TextBox3.Text = Conversions.ToString(PODdays);
 				ListBox1.Items.Clear();
 				ListBox1.Items.Add(Conversions.ToString(PODdays) + "일 전");
@@ -55,6 +55,14 @@ namespace PODcalc
 			}
 		}
 
+		private void TextBox1_KeyDown(object sender, KeyEventArgs e)
+		{
+			if (e.KeyCode == Keys.Enter)
+			{
+				Button1_Click(sender, e);
+			}
+		}
+
 		private void TextBox1_KeyPress(object sender, KeyPressEventArgs e)
 		{
 		}
@@ -81,6 +89,20 @@ namespace PODcalc
 		}
 
 		private void ListBox1_SelectedIndexChanged(object sender, EventArgs e)
+		{
+		}
+
+		private void ListBox1_MouseDoubleClick(object sender, MouseEventArgs e)
+		{
+			int index = ListBox1.IndexFromPoint(e.Location);
+			if (index != ListBox.NoMatches)
+			{
+				Clipboard.SetText(Conversions.ToString(ListBox1.Items[index]));
+				statuslabel1.Text = "'" + Conversions.ToString(ListBox1.Items[index]) + "'(이)가 클립보드에 저장됨";
+			}
+		}
+
+		private void frmmain_Load(object sender, EventArgs e)
 		{
 		}
 	}
