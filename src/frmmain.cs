@@ -97,8 +97,9 @@ namespace PODcalc
 			int index = ListBox1.IndexFromPoint(e.Location);
 			if (index != ListBox.NoMatches)
 			{
-				Clipboard.SetText(Conversions.ToString(ListBox1.Items[index]));
-				statuslabel1.Text = "'" + Conversions.ToString(ListBox1.Items[index]) + "'(이)가 클립보드에 저장됨";
+				string line = Conversions.ToString(ListBox1.Items[index]);
+				Clipboard.SetText(line);
+				statuslabel1.Text = "'" + line + "'(이)가 클립보드에 저장됨";
 			}
 		}
 

@@ -15,8 +15,6 @@ namespace PODcalc.My
 
 		public MyApplication() : base(AuthenticationMode.Windows)
 		{
-			IsSingleInstance = false;
-			EnableVisualStyles = true;
 			SaveMySettingsOnExit = true;
 			ShutdownStyle = ShutdownMode.AfterMainFormCloses;
 		}
