@@ -21,26 +21,26 @@ namespace PODcalc
 				ListBox1.Items.Add(Conversions.ToString(PODdays) + "DA");
 				if (PODdays >= 365)
 				{
-					int Nyears = (int)System.Math.Round(Conversion.Int((double)(PODdays) / 365.0));
+					int Nyears = (int)Conversion.Int(PODdays / 365.0);
 					// Months are the days left after whole 365-day years, divided by 30. Example:
 					// 800 days gives 2 years, 70 left, so 2 years 2 months.
-					int Nmonths = (int)System.Math.Round(Conversion.Int((double)(PODdays - Conversion.Int((double)(PODdays) / 365.0) * 365.0) / 30.0));
+					int Nmonths = (int)Conversion.Int((PODdays - Conversion.Int(PODdays / 365.0) * 365.0) / 30.0);
 					ListBox1.Items.Add("약 " + Conversions.ToString(Nyears) + "년 " + Conversions.ToString(Nmonths) + "개월 전");
 					ListBox1.Items.Add(Conversions.ToString(Nyears) + "Y " + Conversions.ToString(Nmonths) + "MA");
 				}
 				if (PODdays >= 30)
 				{
-					int Nmonth = (int)System.Math.Round(Conversion.Int((double)(PODdays) / 30.0));
+					int Nmonth = (int)Conversion.Int(PODdays / 30.0);
 					// Weeks are the days left after whole 30-day months, divided by 7. Example:
 					// 100 days gives 3 months, 10 left, so 3 months 1 week.
-					int Nweek = (int)System.Math.Round(Conversion.Int((double)(PODdays - Conversion.Int((double)(PODdays) / 30.0) * 30.0) / 7.0));
+					int Nweek = (int)Conversion.Int((PODdays - Conversion.Int(PODdays / 30.0) * 30.0) / 7.0);
 					ListBox1.Items.Add("약 " + Conversions.ToString(Nmonth) + "개월 " + Conversions.ToString(Nweek) + "주 전");
 					ListBox1.Items.Add(Conversions.ToString(Nmonth) + "M " + Conversions.ToString(Nweek) + "WA");
 				}
 				if (PODdays >= 7)
 				{
-					ListBox1.Items.Add(Conversions.ToString(Conversion.Int((double)(PODdays) / 7.0)) + "주 " + Conversions.ToString(checked(PODdays % 7)) + "일 전");
-					ListBox1.Items.Add(Conversions.ToString(Conversion.Int((double)(PODdays) / 7.0)) + "W " + Conversions.ToString(checked(PODdays % 7)) + "DA");
+					ListBox1.Items.Add(Conversions.ToString(Conversion.Int(PODdays / 7.0)) + "주 " + Conversions.ToString(PODdays % 7) + "일 전");
+					ListBox1.Items.Add(Conversions.ToString(Conversion.Int(PODdays / 7.0)) + "W " + Conversions.ToString(PODdays % 7) + "DA");
 				}
 				// Only the plain day count is copied, and only after every list line has been
 				// added without error.
