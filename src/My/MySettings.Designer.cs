@@ -14,7 +14,7 @@ namespace PODcalc.My
 	internal sealed partial class MySettings : global::System.Configuration.ApplicationSettingsBase
 	{
 		private static global::System.Boolean addedHandler;
-		private static global::System.Object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+		private static global::System.Object addedHandlerLockObject = new object();
 		[DebuggerNonUserCode(), EditorBrowsable(EditorBrowsableState.Advanced)]
 		private static void AutoSaveSettings(object sender, EventArgs e)
 		{
